@@ -23,6 +23,7 @@ namespace CreditPay.Views
                 // method here uses.
                 DatabaseManager db = new DatabaseManager();
                 db.CreateTable();
+                db.UpgradeApp();
             }
             catch
             {
