@@ -26,14 +26,14 @@ namespace CreditPay.Views
             sr.AccountName = txtaccName.Text;
             if (isadd)
             {
-                db.SaveAcc(sr, isadd);
+                await db.SaveAcc(sr, isadd);
             }
             else
             {
                 // The ID comes from the hidden entry filled by Edit; Convert.ToInt32 turns an
                 // empty string into an exception here.
                 sr.AccountID = Convert.ToInt32(txtAccid.Text);
-                db.SaveAcc(sr, isadd);
+                await db.SaveAcc(sr, isadd);
             }
             
             txtaccName.Text = "";
@@ -75,7 +75,7 @@ namespace CreditPay.Views
                 AccountTBL cstats = (AccountTBL)CommStatusList.SelectedItem;
                 if (await DisplayAlert("Confirm Delete", "Account " + cstats.AccountName, "Yes", "No"))
                 {
-                    db.DeleteAcc(cstats.AccountID);
+                    await db.DeleteAcc(cstats.AccountID);
                     var allAcc = await db.GetAllAccounts();
                     CommStatusList.ItemsSource = allAcc;
                     isadd = true;

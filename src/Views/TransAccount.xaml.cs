@@ -117,7 +117,7 @@ namespace CreditPay.Views
             var answer = await DisplayAlert("Confirm Delete", "Transacation " + rr.AccountName, "Yes", "No");
             if (answer)
             {
-                db.DeleteAccTr(rr.TransactionID);
+                await db.DeleteAccTr(rr.TransactionID);
                 // The list is reloaded only when the delete is confirmed.
                 GetComInfo();
             }

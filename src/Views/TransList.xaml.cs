@@ -104,7 +104,7 @@ namespace CreditPay.Views
             var ans = await DisplayAlert("Confirm Delete", "Transacation " + _selitem.AccountName, "Yes", "No");
             if (ans == true)
             {
-                db.DeleteAccTr(_selitem.TransactionID);
+                await db.DeleteAccTr(_selitem.TransactionID);
                 GetComInfo();
             }
         }

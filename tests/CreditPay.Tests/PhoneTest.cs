@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using CreditPay.Models;
 using SQLite;
@@ -40,6 +41,17 @@ namespace CreditPay.Tests
                 screen = Phone.Do(command);
             return screen;
         }
+
+        /// <summary>The screen without the numbers the phone prints beside each element.</summary>
+        protected static string Plain(string screen) => Regex.Replace(screen, @"^\[\d+\] ", "", RegexOptions.Multiline);
+
+        /// <summary>The texts of a list's rows, top to bottom.</summary>
+        protected static string[] Rows(string screen) =>
+            Plain(screen).Split('\n').Where(l => l.StartsWith("row ")).Select(l => l.Substring(l.IndexOf(": ") + 2)).ToArray();
+
+        /// <summary>The number the screen prints beside the row that holds the text.</summary>
+        protected static string Row(string screen, string text) =>
+            Regex.Match(screen, @"^\[(\d+)\] row [^\n]*" + Regex.Escape(text), RegexOptions.Multiline).Groups[1].Value;
 
         protected static string Money(decimal amount) => amount.ToString(GlobalData.CurrencyFormat);
 
