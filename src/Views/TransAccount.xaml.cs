@@ -45,7 +45,7 @@ namespace CreditPay.Views
                 // parses it back with ParseExact in that format, so both must use the same format.
                 rr.TransDate = txtDate.Date.ToString(GlobalData.DateFormatDB);
                 rr.Remarks = txtRemarks.Text;
-                db.SaveAccTr(rr, true);
+                await db.SaveAccTr(rr, true);
             }
             else
             {
@@ -59,7 +59,7 @@ namespace CreditPay.Views
                 rtr.TransAmount = Convert.ToDecimal(txtAmount.Text);
                 rtr.TransDate = txtDate.Date.ToString(GlobalData.DateFormatDB);
                 rtr.Remarks = txtRemarks.Text;
-                db.SaveAccTr(rtr, false);
+                await db.SaveAccTr(rtr, false);
             }
             DisplayAlert("Info", "Saved ", "Ok");
             txtAmount.Text = "";
