@@ -19,6 +19,8 @@ namespace CreditPay
             Routing.RegisterRoute("BackupOption", typeof(Views.BackupOption));
             Routing.RegisterRoute("Report", typeof(Views.Report));
             Routing.RegisterRoute("Settings", typeof(Views.Settings));
+            Routing.RegisterRoute("Upgrade", typeof(Views.Upgrade));
+            Routing.RegisterRoute("Logout", typeof(Views.Logout));
         }
 
         async void OnMenuItemClicked(object sender, EventArgs e)

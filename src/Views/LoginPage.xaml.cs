@@ -19,8 +19,7 @@ namespace CreditPay.Views
 
             try
             {
-                // This local shadows the field; the field's instance is a separate one that no
-                // method here uses.
+                // This local shadows the field; the field's instance is the one OpenApp uses.
                 DatabaseManager db = new DatabaseManager();
                 db.CreateTable();
                 db.UpgradeApp();
@@ -44,6 +43,12 @@ namespace CreditPay.Views
 
         public async void OpenApp()
         {
+            // A stored currency format replaces the default before any page shows an amount.
+            var settings = await db.GetAllSettings();
+            if (settings != null)
+            {
+                GlobalData.CurrencyFormat = settings.CurrencyFormat;
+            }
             Application.Current.MainPage = new AppShell();
         }
     }

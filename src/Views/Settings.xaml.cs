@@ -25,6 +25,7 @@ public partial class Settings : ContentPage
               CurrencyFormat = txtCurrency.Text
            }))
             {
+                GlobalData.CurrencyFormat = txtCurrency.Text;
                 await DisplayAlert("Info", "Saved Successfully", "Done");
             }
             else

@@ -15,7 +15,7 @@ namespace CreditPay.Tests
             Assert.Contains("=== LoginPage ===\n[1] Image: logo.png\n[2] Label: Credit Pay", Splash);
             var dashboard = Splash.Substring(Splash.IndexOf("=== Dashboard ==="));
             Assert.Contains("tabs: [Home] | Account | Entry | My List | Report", dashboard);
-            Assert.Contains("menu: Dashboard | Settings | Backup | Ver 2.1.3", dashboard);
+            Assert.Contains("menu: Dashboard | Settings | Backup | Upgrade | Logout | Ver 2.1.3", dashboard);
             Assert.DoesNotContain("[alert]", Splash);
             Assert.True(StartTime >= TimeSpan.FromSeconds(2.9), $"the splash stayed {StartTime}");
             Assert.IsType<AppShell>(Application.Current.MainPage);
