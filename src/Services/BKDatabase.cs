@@ -19,8 +19,6 @@ namespace CreditPay.Services
         public string NewPath()
         {
             Directory.CreateDirectory(Path.GetDirectoryName(BackupPath));
-            // Open connections are closed so the copy holds every write.
-            SQLiteAsyncConnection.ResetPool();
             File.Copy(SQLiteDatabase.DBPath, BackupPath, true);
             return "Backup saved in " + BackupPath;
         }
@@ -31,6 +29,7 @@ namespace CreditPay.Services
             {
                 return "No backup found in " + BackupPath;
             }
+            // Open connections are closed, so the next query reads the restored file.
             SQLiteAsyncConnection.ResetPool();
             File.Copy(BackupPath, SQLiteDatabase.DBPath, true);
             return "Restored from " + BackupPath;
