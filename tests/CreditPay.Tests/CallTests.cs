@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading.Tasks;
 using CreditPay.Helpers;
 using CreditPay.Models;
 using CreditPay.Services;
@@ -27,21 +28,21 @@ namespace CreditPay.Tests
         }
 
         [Fact]
-        public void ItemStoreAddsUpdatesGetsAndDeletesItems()
+        public async Task ItemStoreAddsUpdatesGetsAndDeletesItems()
         {
             var store = DependencyService.Get<IDataStore<Item>>();
             Assert.IsType<MockDataStore>(store);
             var item = new Item { Id = "x", Text = "Rent", Description = "monthly" };
 
-            Assert.True(store.AddItemAsync(item).Result);
-            Assert.True(store.UpdateItemAsync(new Item { Id = "x", Text = "Rent due", Description = "monthly" }).Result);
-            Assert.Equal("Rent due", store.GetItemAsync("x").Result.Text);
-            Assert.Equal("x", store.GetItemsAsync().Result.Last().Id);
-            Assert.Equal(7, store.GetItemsAsync().Result.Count());
+            Assert.True(await store.AddItemAsync(item));
+            Assert.True(await store.UpdateItemAsync(new Item { Id = "x", Text = "Rent due", Description = "monthly" }));
+            Assert.Equal("Rent due", (await store.GetItemAsync("x")).Text);
+            Assert.Equal("x", (await store.GetItemsAsync()).Last().Id);
+            Assert.Equal(7, (await store.GetItemsAsync()).Count());
 
-            Assert.True(store.DeleteItemAsync("x").Result);
-            Assert.Null(store.GetItemAsync("x").Result);
-            Assert.Equal(6, store.GetItemsAsync().Result.Count());
+            Assert.True(await store.DeleteItemAsync("x"));
+            Assert.Null(await store.GetItemAsync("x"));
+            Assert.Equal(6, (await store.GetItemsAsync()).Count());
         }
 
         [Fact]

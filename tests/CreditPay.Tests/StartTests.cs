@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using CreditPay.Services;
 using SQLite;
 using Xamarin.Forms;
