@@ -275,7 +275,10 @@ namespace Phone
             {
                 var cell = cells[i];
                 if (appeared.Add(cell))
+                {
                     controller.SendCellAppearing(cell);
+                    cell.SendAppearing();
+                }
                 var text = cell is TextCell textCell ? textCell.Text : string.Join(" | ", Labels(((ViewCell)cell).View));
                 var selected = list.SelectedItem != null && list.SelectedItem == cell.BindingContext ? " (selected)" : "";
                 var menu = cell.ContextActions.Count == 0 ? "" : $" [{string.Join(", ", cell.ContextActions.Select(m => m.Text))}]";
