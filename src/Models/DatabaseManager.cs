@@ -260,9 +260,7 @@ namespace CreditPay.Models
                 }
                 else
                 {
-                    // The insert is not awaited, so true is returned before it completes and its
-                    // errors are not caught here.
-                    dbConnection.InsertAsync(A);
+                    await dbConnection.InsertAsync(A);
                     return true;
                 }
 

@@ -81,9 +81,9 @@ namespace CreditPay.Views
                     isadd = true;
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                DisplayAlert("Error", "please select a row", "Ok");
+                DisplayAlert("Error", CommStatusList.SelectedItem == null ? "please select a row" : ex.Message, "Ok");
                 
             }
 

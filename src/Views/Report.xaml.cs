@@ -1,5 +1,6 @@
 using CreditPay.Models;
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Xamarin.Forms;
@@ -89,31 +90,29 @@ namespace CreditPay.Views
                 activity.IsRunning = false;
                 activity.IsVisible = false;
             }
-            catch
+            catch (Exception ex)
             {
                 activity.IsEnabled = false;
                 activity.IsRunning = false;
                 activity.IsVisible = false;
+                DisplayAlert("Error", ex.Message, "Ok");
             }
 
         }
         /// <summary>
-        /// This flips on every cell Appearing, including on recycling and scrolling back, so the
-        /// shading follows display order, not row position.
+        /// Every second row, by its position in the list, is shaded; a recycled cell takes its new
+        /// row's shade.
         /// </summary>
         bool isRowEven;
         void ViewCell_Appearing(object sender, EventArgs e)
         {
-            if (isRowEven)
+            var viewCell = (ViewCell)sender;
+            isRowEven = ((IList)CommStatusList.ItemsSource).IndexOf(viewCell.BindingContext) % 2 == 1;
+            if (viewCell.View != null)
             {
                 // Use a lighter shade for background color
-                var viewCell = (ViewCell)sender;
-                if (viewCell.View != null)
-                {
-                    viewCell.View.BackgroundColor = Color.AliceBlue;
-                }
+                viewCell.View.BackgroundColor = isRowEven ? Color.AliceBlue : Color.Default;
             }
-            isRowEven = !isRowEven;
         }
 
         private void ButtonView_ButtonClick(object sender, EventArgs e)

@@ -26,11 +26,20 @@ namespace CreditPay.Views
         }
         private async void btnSave_Clicked(object sender, EventArgs e)
         {
-            // Only an empty string is caught here. Non-numeric text still reaches
-            // Convert.ToDecimal, which throws a FormatException.
+            // An empty or non-numeric amount, or no account or type, stops the save with an alert.
             if (txtAmount.Text =="")
             {
                 DisplayAlert("Error","Amount cannot empty ", "Ok");
+                return;
+            }
+            if (!decimal.TryParse(txtAmount.Text, out _))
+            {
+                DisplayAlert("Error", "Invalid Amount", "Ok");
+                return;
+            }
+            if (drpAcccount.SelectedItem == null || drptype.SelectedItem == null)
+            {
+                DisplayAlert("Error", "please select account and type", "Ok");
                 return;
             }
             if (_TrnsID == 0)

@@ -1,5 +1,6 @@
 using CreditPay.Models;
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Xamarin.Forms;
@@ -58,27 +59,25 @@ namespace CreditPay.Views
                 activity.IsRunning = false;
                 activity.IsVisible = false;
             }
-            catch
+            catch (Exception ex)
             {
                 activity.IsEnabled = false;
                 activity.IsRunning = false;
                 activity.IsVisible = false;
+                DisplayAlert("Error", chkacc.IsToggled && drpAcccount.SelectedItem == null ? "please select an account" : ex.Message, "Ok");
             }
         }
 
         private void ViewCell_Appearing(object sender, EventArgs e)
         {
-            // The flag flips once per cell appearance, so every other cell that appears gets the
-            // highlight.
-            if (isRowEven)
+            // Every second row, by its position in the list, gets the highlight; a recycled cell
+            // takes its new row's color.
+            ViewCell viewCell = (ViewCell)sender;
+            isRowEven = ((IList)CommStatusList.ItemsSource).IndexOf(viewCell.BindingContext) % 2 == 1;
+            if (viewCell.View != null)
             {
-                ViewCell viewCell = (ViewCell)sender;
-                if (viewCell.View != null)
-                {
-                    viewCell.View.BackgroundColor = Color.AliceBlue; // your highlight color
-                }
+                viewCell.View.BackgroundColor = isRowEven ? Color.AliceBlue : Color.Default; // your highlight color
             }
-            isRowEven = !isRowEven;
         }
 
 

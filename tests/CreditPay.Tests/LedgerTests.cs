@@ -41,6 +41,8 @@ namespace CreditPay.Tests
 
             AddEntry(AddAccount("Shop"), "Credit", 5, DateTime.Today);
             Assert.Contains("[alert] Error: Amount cannot empty  [Ok]", Do("go Entry", "tap Save"));
+            Assert.Contains("[alert] Error: please select account and type [Ok]", Do("type txtAmount 12", "tap Save"));
+            Assert.Contains("[alert] Error: Invalid Amount [Ok]", Do("pick drpAcccount Shop", "pick drptype Credit", "type txtAmount 1x", "tap Save"));
             screen = Do("tap List");
             screen = Do("menu " + Row(screen, "Shop") + " Delete", "tap No");
             Assert.Single(Rows(screen));
