@@ -17,8 +17,8 @@ namespace CreditPay.Models
         {
             // Takes the shared global IDBInterface instance; every DatabaseManager gets a
             // connection from it.
-            IDBInterface aa = DependencyService.Get<IDBInterface>(DependencyFetchTarget.GlobalInstance);
-            dbConnection = aa.CreateConnection();
+            IDBInterface database = DependencyService.Get<IDBInterface>(DependencyFetchTarget.GlobalInstance);
+            dbConnection = database.CreateConnection();
         }
 
         /// <summary>
@@ -28,7 +28,7 @@ namespace CreditPay.Models
         {
             try
             {
-                var values = await dbConnection.CreateTableAsync<SettingsTBL>();
+                await dbConnection.CreateTableAsync<SettingsTBL>();
                 return true;
             }
             catch
@@ -40,8 +40,8 @@ namespace CreditPay.Models
 
         public async Task<List<UserTBL>> GetAllUser()
         {
-            var adjustmentItems = from t in await dbConnection.QueryAsync<UserTBL>("Select * From [UserTBL]") select t;
-            return adjustmentItems.ToList();
+            var users = from t in await dbConnection.QueryAsync<UserTBL>("Select * From [UserTBL]") select t;
+            return users.ToList();
         }
         public async Task<bool> UpgradeApp()
         {
@@ -50,13 +50,13 @@ namespace CreditPay.Models
 
                 // The view is dropped first because CREATE VIEW fails if AccountBalanceVw already
                 // exists.
-                var adjustmentItems = await dbConnection.ExecuteAsync("DROP VIEW IF EXISTS AccountBalanceVw ");
+                await dbConnection.ExecuteAsync("DROP VIEW IF EXISTS AccountBalanceVw ");
 
                 // Type matching is exact, so a TransType other than 'Credit' or 'Debit' is left
                 // out of every total. Example: credits 500 and 200 with a debit 150 give Credit
                 // 700, Debit 150, Balance 550. Grouping follows the joined account, so entries
                 // whose account is gone form one row with null AccountID and name.
-                var adjustmentItems1 = await dbConnection.ExecuteAsync("CREATE VIEW AccountBalanceVw as select A.AccountID,A.AccountName,  " +
+                await dbConnection.ExecuteAsync("CREATE VIEW AccountBalanceVw as select A.AccountID,A.AccountName,  " +
                 "                                coalesce(sum(c),0) as Credit,coalesce(sum(D),0) as Debit,  " +
                 "                                coalesce(sum(c),0)-coalesce(sum(D),0) as Balance from (   " +
                 "                                select AccountID,coalesce(TransAmount,0) as C,0 as D from AccountTransactionTBL where TransType='Credit'  " +
@@ -77,30 +77,28 @@ namespace CreditPay.Models
         }
         public async Task SetCustomerID()
         {
-            var adjustmentItems = from t in await dbConnection.QueryAsync<UserTBL>("Select * From [UserTBL]") select t;
-            var aaa = adjustmentItems.FirstOrDefault();
+            var users = from t in await dbConnection.QueryAsync<UserTBL>("Select * From [UserTBL]") select t;
+            var user = users.FirstOrDefault();
             // Throws when UserTBL is empty, because FirstOrDefault then returns null.
-            GlobalData.CustomerID = aaa.CustomerID.ToString();
-            GlobalData.MobileNo = aaa.Username.ToString();
+            GlobalData.CustomerID = user.CustomerID.ToString();
+            GlobalData.MobileNo = user.Username.ToString();
         }
         public async Task<int> DeleteUser()
         {
             // Removes every user row and returns the count deleted.
-            var adjustmentItems = await dbConnection.ExecuteAsync("Delete From [UserTBL]");
-            return adjustmentItems;
+            return await dbConnection.ExecuteAsync("Delete From [UserTBL]");
         }
         public async Task<int> SaveUser(UserTBL aUser)
         {
 
-            var aa = await dbConnection.InsertAsync(aUser);
-            return aa;
+            return await dbConnection.InsertAsync(aUser);
 
 
         }
         private async Task<List<UserTBL>> GetAllUsers()
         {
-            var adjustmentItems = from t in await dbConnection.QueryAsync<UserTBL>("Select * From [UserTBL]") select t;
-            return adjustmentItems.ToList();
+            var users = from t in await dbConnection.QueryAsync<UserTBL>("Select * From [UserTBL]") select t;
+            return users.ToList();
         }
         /// <summary>
         /// IsAdd picks insert versus update; an update relies on AccountID already being set.
@@ -109,13 +107,11 @@ namespace CreditPay.Models
         {
             if (IsAdd)
             {
-                var values = await dbConnection.InsertAsync(aAcc);
-                return values;
+                return await dbConnection.InsertAsync(aAcc);
             }
             else
             {
-                var values = await dbConnection.UpdateAsync(aAcc);
-                return values;
+                return await dbConnection.UpdateAsync(aAcc);
 
             }
 
@@ -123,8 +119,7 @@ namespace CreditPay.Models
 
         public async Task<List<AccountTBL>> GetAllAccounts()
         {
-            var values = await dbConnection.QueryAsync<AccountTBL>("Select * From [AccountTBL]");
-            return values;
+            return await dbConnection.QueryAsync<AccountTBL>("Select * From [AccountTBL]");
 
         }
 
@@ -133,17 +128,14 @@ namespace CreditPay.Models
             // Returns null when no account has this id.
             var values = from t in await dbConnection.QueryAsync<AccountTBL>("Select * From [AccountTBL] where AccountID=?", Accid) select t;
 
-            var ac = values.FirstOrDefault();
-            return ac;
+            return values.FirstOrDefault();
 
         }
 
         public async Task<int> DeleteAcc(int Accid)
         {
             // Only the account row is deleted; its entries in AccountTransactionTBL stay.
-            var values = await dbConnection.ExecuteAsync("Delete From [AccountTBL] where AccountID=?", Accid);
-
-            return values;
+            return await dbConnection.ExecuteAsync("Delete From [AccountTBL] where AccountID=?", Accid);
 
         }
 
@@ -151,13 +143,11 @@ namespace CreditPay.Models
         {
             if (IsAdd)
             {
-                var values = await dbConnection.InsertAsync(aAcc);
-                return values;
+                return await dbConnection.InsertAsync(aAcc);
             }
             else
             {
-                var values = await dbConnection.UpdateAsync(aAcc);
-                return values;
+                return await dbConnection.UpdateAsync(aAcc);
 
             }
 
@@ -165,20 +155,15 @@ namespace CreditPay.Models
 
         public async Task<List<AccountTransactionTBL>> GetAllAccountsTr()
         {
-            var values = await dbConnection.QueryAsync<AccountTransactionTBL>("Select * From [AccountTransactionTBL]");
-            return values;
+            return await dbConnection.QueryAsync<AccountTransactionTBL>("Select * From [AccountTransactionTBL]");
 
         }
 
-        /// <summary>
-        /// Despite the parameter name, this looks up by TransactionID.
-        /// </summary>
-        public async Task<AccountTransactionTBL> GetAccountsTr(int Accid)
+        public async Task<AccountTransactionTBL> GetAccountsTr(int TransID)
         {
-            var values = from t in await dbConnection.QueryAsync<AccountTransactionTBL>("Select * From [AccountTransactionTBL] where TransactionID=?", Accid) select t;
+            var values = from t in await dbConnection.QueryAsync<AccountTransactionTBL>("Select * From [AccountTransactionTBL] where TransactionID=?", TransID) select t;
 
-            var ac = values.FirstOrDefault();
-            return ac;
+            return values.FirstOrDefault();
 
         }
 
@@ -206,11 +191,9 @@ namespace CreditPay.Models
 
         }
 
-        public async Task<int> DeleteAccTr(int Accid)
+        public async Task<int> DeleteAccTr(int TransID)
         {
-            var values = await dbConnection.ExecuteAsync("Delete From [AccountTransactionTBL] where TransactionID=?", Accid);
-
-            return values;
+            return await dbConnection.ExecuteAsync("Delete From [AccountTransactionTBL] where TransactionID=?", TransID);
 
         }
 
@@ -222,9 +205,7 @@ namespace CreditPay.Models
             try
             {
                 var values = await dbConnection.QueryAsync<SettingsTBL>("Select * From [SettingsTBL]");
-                var aaa = values.ToList()[0];
-
-                return aaa;
+                return values[0];
             }
             catch
             {
@@ -234,33 +215,30 @@ namespace CreditPay.Models
 
         }
 
-        public async Task<Boolean> SaveSettings(SettingsTBL A)
+        public async Task<Boolean> SaveSettings(SettingsTBL aSettings)
         {
 
             try
             {
 
                 var values = await dbConnection.QueryAsync<SettingsTBL>("Select * From SettingsTBL");
-                // Only CurrencyFormat is copied onto the existing first row; SettingsID in A is
-                // ignored.
+                // Only CurrencyFormat is copied onto the existing first row; SettingsID in aSettings
+                // is ignored.
                 if (values.Count > 0)
                 {
-                    var aa = values.Select(values => values);
+                    var settings = values.FirstOrDefault();
 
-
-                    var bb = aa.FirstOrDefault();
-
-                    if (bb != null)
+                    if (settings != null)
                     {
-                        bb.CurrencyFormat = A.CurrencyFormat;
-                        await dbConnection.UpdateAsync(bb);
+                        settings.CurrencyFormat = aSettings.CurrencyFormat;
+                        await dbConnection.UpdateAsync(settings);
                     }
 
                     return true;
                 }
                 else
                 {
-                    await dbConnection.InsertAsync(A);
+                    await dbConnection.InsertAsync(aSettings);
                     return true;
                 }
 
