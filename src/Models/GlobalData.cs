@@ -13,8 +13,8 @@ namespace CreditPay.Models
         {
             get
             {
-                var aa = DependencyService.Get<IDeviceInformation>().Density();
-                if (aa == 3)
+                var density = DependencyService.Get<IDeviceInformation>().Density();
+                if (density == 3)
                 {
                     return 1.5;
                 }

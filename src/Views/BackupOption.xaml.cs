@@ -28,17 +28,15 @@ namespace CreditPay.Views
 
         private void btnBackup_Clicked(object sender, EventArgs e)
         {
-            string s = "";
             // The returned string is shown to the user as is.
-            s = DependencyService.Get<IBKDatabase>().NewPath();
+            string s = DependencyService.Get<IBKDatabase>().NewPath();
             DisplayAlert("Backup", s, "Done");
         }
 
         private void btnRestore_Clicked(object sender, EventArgs e)
         {
-            string s = "";
             // Restore uses the file in the 'BackupCreditPay' folder, as the page label says.
-            s = DependencyService.Get<IBKDatabase>().Restore();
+            string s = DependencyService.Get<IBKDatabase>().Restore();
             DisplayAlert("Restore", s, "Done");
         }
     }

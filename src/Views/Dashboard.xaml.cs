@@ -37,18 +37,18 @@ namespace CreditPay.Views
                 activity1.IsRunning = true;
                 activity1.IsVisible = true;
                 var accounts = await db.GetAllAccounts();
-                var amd = await db.GetAllAccountsTr();
+                var transactions = await db.GetAllAccountsTr();
                 // Transactions count as this month when their date, formatted with
                 // GlobalData.MonthFormat, matches today formatted the same way. TransDate goes
                 // through Convert.ToDateTime, so an unparsable value throws and the alert is shown
                 // instead of any panel.
-                var transmnth = amd.Where(t => Convert.ToDateTime(t.TransDate).ToString(GlobalData.MonthFormat) == DateTime.Now.ToString(GlobalData.MonthFormat)).ToList();
+                var transmnth = transactions.Where(t => Convert.ToDateTime(t.TransDate).ToString(GlobalData.MonthFormat) == DateTime.Now.ToString(GlobalData.MonthFormat)).ToList();
                 decimal CreditSum = transmnth.Where(emp => emp.TransType == "Credit").Select(emp => emp.TransAmount).Sum();
                 decimal DebitSum = transmnth.Where(emp => emp.TransType == "Debit").Select(emp => emp.TransAmount).Sum();
-                var nm = await db.GetAccountsBalvw();
+                var balances = await db.GetAccountsBalvw();
                 // The outstanding total sums every balance, negatives included, unlike the chart,
                 // which only shows positive balances.
-                var amount = nm.Select(emp => emp.Balance).Sum();
+                var amount = balances.Select(emp => emp.Balance).Sum();
                 DP1.DPValue = amount.ToString(GlobalData.CurrencyFormat);
                 DP2.DPValue = transmnth.Count().ToString() +" Nos";
                 DP3.DPValue = CreditSum.ToString(GlobalData.CurrencyFormat);
@@ -101,8 +101,8 @@ namespace CreditPay.Views
                     lstlegand.Add(new LegandList
                     {
                         Colour = "Gray",
-                        Group = Convert.ToString(items[i].AccountName),
-                        Consumption = Convert.ToString(items[i].Balance.ToString(GlobalData.CurrencyFormat)),
+                        Group = items[i].AccountName,
+                        Consumption = items[i].Balance.ToString(GlobalData.CurrencyFormat),
                     });
                 }
 

@@ -22,18 +22,18 @@ namespace CreditPay.Views
                 return;
             }
             
-            AccountTBL sr = new AccountTBL();
-            sr.AccountName = txtaccName.Text;
+            AccountTBL account = new AccountTBL();
+            account.AccountName = txtaccName.Text;
             if (isadd)
             {
-                await db.SaveAcc(sr, isadd);
+                await db.SaveAcc(account, isadd);
             }
             else
             {
                 // The ID comes from the hidden entry filled by Edit; Convert.ToInt32 turns an
                 // empty string into an exception here.
-                sr.AccountID = Convert.ToInt32(txtAccid.Text);
-                await db.SaveAcc(sr, isadd);
+                account.AccountID = Convert.ToInt32(txtAccid.Text);
+                await db.SaveAcc(account, isadd);
             }
             
             txtaccName.Text = "";
@@ -55,9 +55,9 @@ namespace CreditPay.Views
                 // A null selection makes the cast yield null, so the next line throws
                 // NullReferenceException and the catch shows the "select a row" alert; that
                 // exception is the only no-selection check.
-                AccountTBL cstats = (AccountTBL)CommStatusList.SelectedItem;
-                txtAccid.Text = cstats.AccountID.ToString();
-                txtaccName.Text = cstats.AccountName;
+                AccountTBL account = (AccountTBL)CommStatusList.SelectedItem;
+                txtAccid.Text = account.AccountID.ToString();
+                txtaccName.Text = account.AccountName;
                 // Switches the next Save to update the selected row by the ID held in the hidden
                 // txtAccid entry, until a save or delete resets it to add mode.
                 isadd = false;
@@ -72,10 +72,10 @@ namespace CreditPay.Views
         {
             try
             {
-                AccountTBL cstats = (AccountTBL)CommStatusList.SelectedItem;
-                if (await DisplayAlert("Confirm Delete", "Account " + cstats.AccountName, "Yes", "No"))
+                AccountTBL account = (AccountTBL)CommStatusList.SelectedItem;
+                if (await DisplayAlert("Confirm Delete", "Account " + account.AccountName, "Yes", "No"))
                 {
-                    await db.DeleteAcc(cstats.AccountID);
+                    await db.DeleteAcc(account.AccountID);
                     var allAcc = await db.GetAllAccounts();
                     CommStatusList.ItemsSource = allAcc;
                     isadd = true;

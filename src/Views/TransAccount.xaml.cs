@@ -44,31 +44,27 @@ namespace CreditPay.Views
             }
             if (_TrnsID == 0)
             {
-                AccountTransactionTBL rr = new AccountTransactionTBL();
-                var value = (AccountTBL)drpAcccount.SelectedItem;
-                rr.AccountID = value.AccountID;
-                var value1 = drptype.SelectedItem;
-                rr.TransType = value1.ToString();
-                rr.TransAmount = Convert.ToDecimal(txtAmount.Text);
+                AccountTransactionTBL entry = new AccountTransactionTBL();
+                entry.AccountID = ((AccountTBL)drpAcccount.SelectedItem).AccountID;
+                entry.TransType = drptype.SelectedItem.ToString();
+                entry.TransAmount = Convert.ToDecimal(txtAmount.Text);
                 // The date is stored as text in GlobalData.DateFormatDB, and BtnEdit_Clicked
                 // parses it back with ParseExact in that format, so both must use the same format.
-                rr.TransDate = txtDate.Date.ToString(GlobalData.DateFormatDB);
-                rr.Remarks = txtRemarks.Text;
-                await db.SaveAccTr(rr, true);
+                entry.TransDate = txtDate.Date.ToString(GlobalData.DateFormatDB);
+                entry.Remarks = txtRemarks.Text;
+                await db.SaveAccTr(entry, true);
             }
             else
             {
                 var list =await db.GetAllAccountsTr();
-                // If no row has this ID, rtr is null and the assignments below throw.
-                var rtr = list.Where(x => x.TransactionID == _TrnsID).SingleOrDefault();
-                var value2 = (AccountTBL)drpAcccount.SelectedItem;
-                rtr.AccountID = value2.AccountID;
-                var value = drptype.SelectedItem;
-                rtr.TransType = value.ToString();
-                rtr.TransAmount = Convert.ToDecimal(txtAmount.Text);
-                rtr.TransDate = txtDate.Date.ToString(GlobalData.DateFormatDB);
-                rtr.Remarks = txtRemarks.Text;
-                await db.SaveAccTr(rtr, false);
+                // If no row has this ID, entry is null and the assignments below throw.
+                var entry = list.Where(x => x.TransactionID == _TrnsID).SingleOrDefault();
+                entry.AccountID = ((AccountTBL)drpAcccount.SelectedItem).AccountID;
+                entry.TransType = drptype.SelectedItem.ToString();
+                entry.TransAmount = Convert.ToDecimal(txtAmount.Text);
+                entry.TransDate = txtDate.Date.ToString(GlobalData.DateFormatDB);
+                entry.Remarks = txtRemarks.Text;
+                await db.SaveAccTr(entry, false);
             }
             DisplayAlert("Info", "Saved ", "Ok");
             txtAmount.Text = "";
@@ -77,27 +73,25 @@ namespace CreditPay.Views
         }
         private async void  GetComInfo()
         {
-            List<TransactionVw> commStatusListsOut = new List<TransactionVw>();
-            var ss = await db.GetAccountsTrvw();
+            var entries = await db.GetAccountsTrvw();
            // Sorting by TransactionID in descending order puts the highest IDs first, and only 50
            // rows are kept.
-           commStatusListsOut = ss.OrderByDescending(x => x.TransactionID).Take(50).ToList();
-            CommStatusList.ItemsSource = commStatusListsOut;
+            CommStatusList.ItemsSource = entries.OrderByDescending(x => x.TransactionID).Take(50).ToList();
         }
         private async void BtnEdit_Clicked(object sender, EventArgs e)
         {
             MenuItem mi = (MenuItem)sender;
             int _id = Convert.ToInt32(mi.CommandParameter);
             var list =await db.GetAccountsTrvw();
-            var rr = list.Where(x => x.TransactionID == _id).SingleOrDefault();
+            var entry = list.Where(x => x.TransactionID == _id).SingleOrDefault();
             // The account is matched by display name, not by ID. Two accounts with the same name
             // resolve to the first one.
-            var dt = ((List<AccountTBL>)drpAcccount.ItemsSource).Select(ss => ss.AccountName).ToList();
-            drpAcccount.SelectedIndex = SetselectedValue(dt,rr.AccountName);
-            drptype.SelectedItem= rr.TransType;
-            txtAmount.Text = rr.TransAmount.ToString();
-            txtDate.Date = DateTime.ParseExact(rr.TransDate,GlobalData.DateFormatDB, null);
-            txtRemarks.Text = rr.Remarks;
+            var accountNames = ((List<AccountTBL>)drpAcccount.ItemsSource).Select(ss => ss.AccountName).ToList();
+            drpAcccount.SelectedIndex = SetselectedValue(accountNames,entry.AccountName);
+            drptype.SelectedItem= entry.TransType;
+            txtAmount.Text = entry.TransAmount.ToString();
+            txtDate.Date = DateTime.ParseExact(entry.TransDate,GlobalData.DateFormatDB, null);
+            txtRemarks.Text = entry.Remarks;
             _TrnsID = _id;
             dvList.IsVisible = false; dvAdd.IsVisible = true;
         }
@@ -122,11 +116,11 @@ namespace CreditPay.Views
             MenuItem mi = (MenuItem)sender;
             int _id = Convert.ToInt32(mi.CommandParameter);
             var list =await db.GetAccountsTrvw();
-            var rr = list.Where(x => x.TransactionID == _id).SingleOrDefault();
-            var answer = await DisplayAlert("Confirm Delete", "Transacation " + rr.AccountName, "Yes", "No");
+            var entry = list.Where(x => x.TransactionID == _id).SingleOrDefault();
+            var answer = await DisplayAlert("Confirm Delete", "Transacation " + entry.AccountName, "Yes", "No");
             if (answer)
             {
-                await db.DeleteAccTr(rr.TransactionID);
+                await db.DeleteAccTr(entry.TransactionID);
                 // The list is reloaded only when the delete is confirmed.
                 GetComInfo();
             }

@@ -96,10 +96,10 @@ namespace CreditPay.Views
         {
             var selectedItem = (MenuItem)sender;
             int _id = Convert.ToInt32(selectedItem.CommandParameter);
-            List<TransactionVw> account = await db.GetAccountsTrvw();
+            List<TransactionVw> entries = await db.GetAccountsTrvw();
             // The row is looked up by the id carried in CommandParameter, so the prompt can show
             // its account name.
-            TransactionVw _selitem = account.Where(x => x.TransactionID == _id).SingleOrDefault();
+            TransactionVw _selitem = entries.Where(x => x.TransactionID == _id).SingleOrDefault();
             var ans = await DisplayAlert("Confirm Delete", "Transacation " + _selitem.AccountName, "Yes", "No");
             if (ans == true)
             {
@@ -112,8 +112,8 @@ namespace CreditPay.Views
         {
             // The picker is refilled each time the page appears, so accounts added elsewhere show
             // up.
-            List<AccountTBL> tr = await db.GetAllAccounts();
-            drpAcccount.ItemsSource = tr;
+            List<AccountTBL> accounts = await db.GetAllAccounts();
+            drpAcccount.ItemsSource = accounts;
         }
     }
 }
