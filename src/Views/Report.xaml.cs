@@ -61,12 +61,12 @@ namespace CreditPay.Views
 
                 if (drpDate.SelectedItem != "All")
                 {
-                    // Both sides are formatted as "MM-yyyy", so only the calendar month and year
+                    // Both sides are formatted with GlobalData.MonthFormat, so only the calendar month and year
                     // are compared and the day is ignored. Example: a "Last 2 Month" pick on 15
                     // March keeps only January entries, not everything since January. TransDate
                     // must be parseable by Convert.ToDateTime, or the whole search falls into the
                     // catch.
-                    TransactionVws = TransactionVws.Where(x => Convert.ToDateTime(x.TransDate).ToString("MM-yyyy") == DateTime.Now.AddMonths(-mnth).ToString("MM-yyyy")).ToList();
+                    TransactionVws = TransactionVws.Where(x => Convert.ToDateTime(x.TransDate).ToString(GlobalData.MonthFormat) == DateTime.Now.AddMonths(-mnth).ToString(GlobalData.MonthFormat)).ToList();
                 }
 
                 CommStatusList.ItemsSource = TransactionVws;
