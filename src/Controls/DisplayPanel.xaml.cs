@@ -15,7 +15,7 @@ namespace CreditPay.Controls
             // Must run first so the labels exist before any property change handler touches them.
             InitializeComponent();
         }
-        public static readonly BindableProperty TitleProperty = BindableProperty.Create("Title", typeof(string), typeof(DisplayPanel),null, BindingMode.TwoWay, null, null,null,null);
+        public static readonly BindableProperty TitleProperty = BindableProperty.Create("Title", typeof(string), typeof(DisplayPanel), null, BindingMode.TwoWay);
 
  
         public string Title
